@@ -1,4 +1,5 @@
 // A plain stand-in for the Unity engine.
+#pragma warning disable CS9113
 namespace UnityEngine
 {
     public class HideInInspector : System.Attribute;
